@@ -198,6 +198,7 @@ namespace ClipTailor
 
         private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
         {
+            ChangeClipboardChain(this.Handle, nextClipboardViewer);
             Settings.Default.RunClip = checkBoxRunClip.Checked;
             Settings.Default.TopMost = checkBoxTopMost.Checked;
             Settings.Default.Template = textBoxTemplate.Text;
