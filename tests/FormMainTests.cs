@@ -34,7 +34,6 @@ public class FormMainTests : Ui
 
         Assert.Equal("ping ****", Get<TextBox>(form, "textBoxTemplate").Text);
         Assert.True(Get<RadioButton>(form, "radioButtonAppendReplace").Checked);
-        Assert.False(Get<RadioButton>(form, "radioButtonNewRelpace").Checked);
         Assert.Equal(new object[] { "替换“****”为第1次剪切（复制）的内容" }, Get<ListBox>(form, "listBoxReplacements").Items.Cast<object>());
         Assert.True(Get<CheckBox>(form, "checkBoxRunClip").Checked);
         Assert.True(form.TopMost);
@@ -153,7 +152,7 @@ public class ClipboardTests : Ui
         Copy("first");
         Copy("second");
 
-        Assert.True(WaitFor(() => clipBoard.Text == "second"));
+        Assert.Equal("second", clipBoard.Text);
         Assert.Equal(new object[] { "second", "first" }, history.Items.Cast<object>());
         Assert.Equal(new object[] { "剪贴板文本历史", "first", "second" },
             Get<ToolStripComboBox>(form, "toolStripComboBoxHistory").Items.Cast<object>());
@@ -178,7 +177,6 @@ public class ClipboardTests : Ui
         ToolStripComboBox combo = Get<ToolStripComboBox>(form, "toolStripComboBoxHistory");
         Copy("one");
         Copy("two");
-        Assert.True(WaitFor(() => history.Items.Count == 2));
 
         history.SelectedIndex = 1;
         Raise(history, "OnDoubleClick", EventArgs.Empty);

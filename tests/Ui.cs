@@ -99,13 +99,14 @@ public abstract class Ui : IDisposable
         Get<Button>(form, "buttonAdd").PerformClick();
     }
 
-    // Copies text as another program does.
+    // Copies text as another program does, and gives the windows time to take the copy.
     public static void Copy(string text)
     {
         Process tempProcess = Process.Start(new ProcessStartInfo("xsel", "-b -i") { UseShellExecute = false, RedirectStandardInput = true });
         tempProcess.StandardInput.Write(text);
         tempProcess.StandardInput.Close();
         WaitFor(() => tempProcess.HasExited);
+        WaitFor(() => false, 300);
     }
 
     // What another program reads from the clipboard; the windows go on answering meanwhile.
