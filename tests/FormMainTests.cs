@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Threading;
 using System.IO;
 using System.Windows.Forms;
 using ClipTailor;
@@ -109,18 +108,20 @@ public class WindowTests : Ui
     [Fact]
     public void TrayExitEndsTheProgram()
     {
-        Settings.Reset();
-        Thread program = new Thread(() =>
+        FormMain form = new FormMain();
+        bool timedOut = false;
+        System.Windows.Forms.Timer watchdog = new System.Windows.Forms.Timer { Interval = 10000 };
+        watchdog.Tick += delegate { timedOut = true; form.Close(); };
+        form.Shown += delegate
         {
-            FormMain form = new FormMain();
-            form.Shown += delegate { Get<ToolStripMenuItem>(form, "toolStripMenuItemExit").PerformClick(); };
-            Application.Run(form);
-        });
+            watchdog.Start();
+            Get<ToolStripMenuItem>(form, "toolStripMenuItemExit").PerformClick();
+        };
 
-        program.IsBackground = true;
-        program.Start();
+        Application.Run(form);
 
-        Assert.True(program.Join(10000));
+        watchdog.Dispose();
+        Assert.False(timedOut);
     }
 
     [Fact]
@@ -145,14 +146,13 @@ public class ClipboardTests : Ui
     public void WatchesCopiesOnce()
     {
         FormMain form = Start();
-        TextBox clipBoard = Get<TextBox>(form, "textBoxClipBoard");
         ListBox history = Get<ListBox>(form, "listBoxHistory");
 
-        Copy("first");
-        Copy("first");
+        CopyAndWait(form, "first", "first");
+        CopyAndWait(form, "second", "second");
         Copy("second");
+        WaitFor(() => false, 500);
 
-        Assert.Equal("second", clipBoard.Text);
         Assert.Equal(new object[] { "second", "first" }, history.Items.Cast<object>());
         Assert.Equal(new object[] { "剪贴板文本历史", "first", "second" },
             Get<ToolStripComboBox>(form, "toolStripComboBoxHistory").Items.Cast<object>());
@@ -175,8 +175,8 @@ public class ClipboardTests : Ui
         FormMain form = Start();
         ListBox history = Get<ListBox>(form, "listBoxHistory");
         ToolStripComboBox combo = Get<ToolStripComboBox>(form, "toolStripComboBoxHistory");
-        Copy("one");
-        Copy("two");
+        CopyAndWait(form, "one", "one");
+        CopyAndWait(form, "two", "two");
 
         history.SelectedIndex = 1;
         Raise(history, "OnDoubleClick", EventArgs.Empty);
@@ -200,12 +200,6 @@ public class TemplateTests : Ui
         foreach (string key in keys)
             AddReplacement(form, key);
         return form;
-    }
-
-    private static void CopyAndWait(FormMain form, string text, string result)
-    {
-        Copy(text);
-        Assert.True(WaitFor(() => Get<TextBox>(form, "textBoxClipBoard").Text == result), result);
     }
 
     [Fact]

@@ -24,6 +24,7 @@ public abstract class Ui : IDisposable
     // A FormMain as Program creates it, from the default settings.
     public static FormMain Start()
     {
+        object tempLoaded = Settings["ApplyTemplate"]; // Mono's Reset acts only on values already loaded
         Settings.Reset();
         return Show(new FormMain());
     }
@@ -99,14 +100,20 @@ public abstract class Ui : IDisposable
         Get<Button>(form, "buttonAdd").PerformClick();
     }
 
-    // Copies text as another program does, and gives the windows time to take the copy.
+    // Copies text as another program does.
     public static void Copy(string text)
     {
         Process tempProcess = Process.Start(new ProcessStartInfo("xsel", "-b -i") { UseShellExecute = false, RedirectStandardInput = true });
         tempProcess.StandardInput.Write(text);
         tempProcess.StandardInput.Close();
         WaitFor(() => tempProcess.HasExited);
-        WaitFor(() => false, 300);
+    }
+
+    // Copies text and waits until the window's clipboard box shows what it made of it.
+    public static void CopyAndWait(FormMain form, string text, string shown)
+    {
+        Copy(text);
+        Xunit.Assert.True(WaitFor(() => Get<TextBox>(form, "textBoxClipBoard").Text == shown), shown);
     }
 
     // What another program reads from the clipboard; the windows go on answering meanwhile.
