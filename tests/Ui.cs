@@ -83,7 +83,7 @@ public abstract class Ui : IDisposable
         string tempText = null;
         Answer("MessageBoxForm", form =>
         {
-            tempText = (string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            tempText = Get<string>(form, "msgbox_text");
             form.DialogResult = result;
         });
         return () => tempText;
