@@ -65,6 +65,7 @@ namespace ClipTailor
             }
             catch
             {
+                canCheckClip = true;
             }
         }
 
@@ -102,7 +103,7 @@ namespace ClipTailor
 
             if (toolStripMenuItemApplyTemplate.Checked)
             {
-                clip = currentText = currentText.Replace(replacements[currentReplacement], clip);
+                clip = currentText = replacements.Count > 0 ? currentText.Replace(replacements[currentReplacement], clip) : currentText;
                 if (++currentReplacement >= replacements.Count)
                 {
                     currentReplacement = 0;
@@ -127,6 +128,7 @@ namespace ClipTailor
                             tempClip.Substring(0, tempClip.IndexOf(" ")),
                             tempClip.Substring(tempInt + 1));
                     tempProcess.Start();
+                    tempProcess.Dispose();
                 }
                 catch
                 {
@@ -137,7 +139,8 @@ namespace ClipTailor
 
             try
             {
-                Clipboard.SetText(clip);
+                if (clip != "")
+                    Clipboard.SetText(clip);
             }
             catch
             {
@@ -323,9 +326,15 @@ namespace ClipTailor
             {
                 canCheckClip = false;
                 string tempString = listBoxHistory.Items[listBoxHistory.SelectedIndex].ToString();
-                Clipboard.SetText(tempString);
-                textBoxClipBoard.Text = tempString;
-                canCheckClip = true;
+                try
+                {
+                    Clipboard.SetText(tempString);
+                    textBoxClipBoard.Text = tempString;
+                }
+                finally
+                {
+                    canCheckClip = true;
+                }
             }
         }
 
@@ -348,9 +357,15 @@ namespace ClipTailor
             {
                 canCheckClip = false;
                 string tempString = toolStripComboBoxHistory.Items[toolStripComboBoxHistory.SelectedIndex].ToString();
-                Clipboard.SetText(tempString);
-                textBoxClipBoard.Text = tempString;
-                canCheckClip = true;
+                try
+                {
+                    Clipboard.SetText(tempString);
+                    textBoxClipBoard.Text = tempString;
+                }
+                finally
+                {
+                    canCheckClip = true;
+                }
                 toolStripComboBoxHistory.SelectedIndex = 0;
             }
         }

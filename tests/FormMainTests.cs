@@ -159,6 +159,18 @@ public class ClipboardTests : Ui
     }
 
     [Fact]
+    public void LeavesACopiedImageOnTheClipboard()
+    {
+        FormMain form = Start();
+        CopyAndWait(form, "text", "text");
+
+        Clipboard.SetImage(new System.Drawing.Bitmap(4, 4));
+
+        Assert.True(WaitFor(() => Get<TextBox>(form, "textBoxClipBoard").Text == ""));
+        Assert.True(Clipboard.ContainsImage());
+    }
+
+    [Fact]
     public void EditsAndClearsClipboard()
     {
         FormMain form = Start();
@@ -229,6 +241,18 @@ public class TemplateTests : Ui
         CopyAndWait(form, "5", "A=4 B=5");
         CopyAndWait(form, "6", "A=4 B=5A=6 B=[b]");
         Assert.Equal("A=4 B=5A=6 B=[b]", Paste());
+    }
+
+    [Fact]
+    public void TemplateWithoutReplacementsKeepsWatching()
+    {
+        FormMain form = StartWithTemplate("T");
+        Get<CheckBox>(form, "checkBoxApplyTemplate").Checked = true;
+
+        CopyAndWait(form, "1", "T");
+        Copy("2");
+
+        Assert.True(WaitFor(() => Get<ListBox>(form, "listBoxHistory").Items.Contains("2")));
     }
 
     [Fact]
