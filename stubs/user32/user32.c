@@ -120,6 +120,9 @@ int SetClipboardViewer(int hWndNewViewer)
     pthread_mutex_lock(&callLock);
     openDisplays();
     previous = readProperty(callDisplay, DefaultRootWindow(callDisplay), headAtom, XA_WINDOW);
+    /* A head left by a killed process may carry the id that X has now given to this window. */
+    if (previous == (Window)hWndNewViewer)
+        previous = 0;
     writeProperty(callDisplay, hWndNewViewer, pidAtom, XA_CARDINAL, getpid());
     writeProperty(callDisplay, DefaultRootWindow(callDisplay), headAtom, XA_WINDOW, hWndNewViewer);
     pthread_mutex_unlock(&callLock);
