@@ -48,7 +48,7 @@ namespace ClipTailor
             this.panelReplaceOptions = new System.Windows.Forms.Panel();
             this.checkBoxRunClip = new System.Windows.Forms.CheckBox();
             this.radioButtonAppendReplace = new System.Windows.Forms.RadioButton();
-            this.radioButtonNewRelpace = new System.Windows.Forms.RadioButton();
+            this.radioButtonNewReplace = new System.Windows.Forms.RadioButton();
             this.checkBoxApplyTemplate = new System.Windows.Forms.CheckBox();
             this.notifyIconMain = new System.Windows.Forms.NotifyIcon(this.components);
             this.contextMenuStripNotify = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -247,7 +247,7 @@ namespace ClipTailor
             this.panelReplaceOptions.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panelReplaceOptions.Controls.Add(this.checkBoxRunClip);
             this.panelReplaceOptions.Controls.Add(this.radioButtonAppendReplace);
-            this.panelReplaceOptions.Controls.Add(this.radioButtonNewRelpace);
+            this.panelReplaceOptions.Controls.Add(this.radioButtonNewReplace);
             this.panelReplaceOptions.Location = new System.Drawing.Point(6, 120);
             this.panelReplaceOptions.Name = "panelReplaceOptions";
             this.panelReplaceOptions.Size = new System.Drawing.Size(356, 47);
@@ -273,17 +273,17 @@ namespace ClipTailor
             this.radioButtonAppendReplace.Text = "将新文本追加到剪贴板末尾";
             this.radioButtonAppendReplace.UseVisualStyleBackColor = true;
             // 
-            // radioButtonNewRelpace
+            // radioButtonNewReplace
             // 
-            this.radioButtonNewRelpace.AutoSize = true;
-            this.radioButtonNewRelpace.Checked = true;
-            this.radioButtonNewRelpace.Location = new System.Drawing.Point(3, 6);
-            this.radioButtonNewRelpace.Name = "radioButtonNewRelpace";
-            this.radioButtonNewRelpace.Size = new System.Drawing.Size(167, 16);
-            this.radioButtonNewRelpace.TabIndex = 1;
-            this.radioButtonNewRelpace.TabStop = true;
-            this.radioButtonNewRelpace.Text = "再次应用模板前清空剪贴板";
-            this.radioButtonNewRelpace.UseVisualStyleBackColor = true;
+            this.radioButtonNewReplace.AutoSize = true;
+            this.radioButtonNewReplace.Checked = true;
+            this.radioButtonNewReplace.Location = new System.Drawing.Point(3, 6);
+            this.radioButtonNewReplace.Name = "radioButtonNewReplace";
+            this.radioButtonNewReplace.Size = new System.Drawing.Size(167, 16);
+            this.radioButtonNewReplace.TabIndex = 1;
+            this.radioButtonNewReplace.TabStop = true;
+            this.radioButtonNewReplace.Text = "再次应用模板前清空剪贴板";
+            this.radioButtonNewReplace.UseVisualStyleBackColor = true;
             // 
             // checkBoxApplyTemplate
             // 
@@ -507,7 +507,7 @@ namespace ClipTailor
         private System.Windows.Forms.Panel panelReplacementsEditor;
         private System.Windows.Forms.Panel panelReplaceOptions;
         private System.Windows.Forms.RadioButton radioButtonAppendReplace;
-        private System.Windows.Forms.RadioButton radioButtonNewRelpace;
+        private System.Windows.Forms.RadioButton radioButtonNewReplace;
         private System.Windows.Forms.Button buttonAdd;
         private System.Windows.Forms.ListBox listBoxReplacements;
         private System.Windows.Forms.Button buttonReset;

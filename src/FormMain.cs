@@ -107,7 +107,7 @@ namespace ClipTailor
                 if (++currentReplacement >= replacements.Count)
                 {
                     currentReplacement = 0;
-                    if (radioButtonNewRelpace.Checked)
+                    if (radioButtonNewReplace.Checked)
                         currentText = textBoxTemplate.Text;
                     else
                         currentText += textBoxTemplate.Text;
@@ -185,7 +185,7 @@ namespace ClipTailor
             nextClipboardViewer = (IntPtr)SetClipboardViewer((int)this.Handle);
 
             textBoxTemplate.Text = Settings.Default.Template;
-            radioButtonNewRelpace.Checked = Settings.Default.NewReplace;
+            radioButtonNewReplace.Checked = Settings.Default.NewReplace;
             radioButtonAppendReplace.Checked = !Settings.Default.NewReplace;
 
             replacements = Settings.Default.Replacements;
@@ -205,7 +205,7 @@ namespace ClipTailor
             Settings.Default.RunClip = checkBoxRunClip.Checked;
             Settings.Default.TopMost = checkBoxTopMost.Checked;
             Settings.Default.Template = textBoxTemplate.Text;
-            Settings.Default.NewReplace = radioButtonNewRelpace.Checked;
+            Settings.Default.NewReplace = radioButtonNewReplace.Checked;
             Settings.Default.Replacements = replacements;
             Settings.Default.ApplyTemplate = checkBoxApplyTemplate.Checked;
             Settings.Default.Save();
