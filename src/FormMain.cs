@@ -125,7 +125,7 @@ namespace ClipTailor
                         tempProcess.StartInfo = new ProcessStartInfo(tempClip);
                     else
                         tempProcess.StartInfo = new ProcessStartInfo(
-                            tempClip.Substring(0, tempClip.IndexOf(" ")),
+                            tempClip.Substring(0, tempInt),
                             tempClip.Substring(tempInt + 1));
                     tempProcess.Start();
                     tempProcess.Dispose();
@@ -278,12 +278,9 @@ namespace ClipTailor
             {
                 try
                 {
-                    try
-                    {
-                        Clipboard.Clear();
-                    }
-                    catch { }
+                    Clipboard.Clear();
                 }
+                catch { }
                 finally
                 {
                     canCheckClip = true;
@@ -307,8 +304,7 @@ namespace ClipTailor
         {
             try
             {
-                int tempInteger = listBoxReplacements.SelectedIndex;
-                replacements.RemoveAt(tempInteger);
+                replacements.RemoveAt(listBoxReplacements.SelectedIndex);
                 listBoxReplacements.Items.Clear();
                 for (int tempIndex = 0; tempIndex < replacements.Count; tempIndex++)
                     listBoxReplacements.Items.Add(getReplacementItem(tempIndex + 1, replacements[tempIndex]));
@@ -322,7 +318,7 @@ namespace ClipTailor
 
         private void listBoxHistory_DoubleClick(object sender, EventArgs e)
         {
-            if ((listBoxHistory.SelectedIndex) != -1)
+            if (listBoxHistory.SelectedIndex != -1)
             {
                 canCheckClip = false;
                 string tempString = listBoxHistory.Items[listBoxHistory.SelectedIndex].ToString();
